@@ -1,0 +1,735 @@
+namespace sistema.DAL {
+	using System.Data.Linq;
+	using System.Data.Linq.Mapping;
+	using System.Data;
+	using System.Collections.Generic;
+	using System.Linq.Expressions;
+	using System.ComponentModel;
+	using System;
+
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.Status_Titulo")]
+	public class Status_Titulo : INotifyPropertyChanging, INotifyPropertyChanged
+	{
+		
+		/// <summary>
+		/// One shared empty-name instance is raised for every change, so listeners of
+		/// PropertyChanging learn that the entity is about to change but never which member.
+		/// </summary>
+		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
+		
+		private int _Cod_Status_Titulo;
+		
+		private string _Descricao_Status_Titulo;
+		
+		private System.Nullable<System.DateTime> _Data_Login;
+		
+		private string _Login_Name;
+		
+		private EntitySet<Entrada_Titulos_a_Pagar> _Entrada_Titulos_a_Pagars;
+		
+    #region Construtores
+		public Status_Titulo()
+		{
+			// The set calls back on every add and remove so that each bill's Status_Titulo
+			// reference always points back to the status that holds it.
+			this._Entrada_Titulos_a_Pagars = new EntitySet<Entrada_Titulos_a_Pagar>(new Action<Entrada_Titulos_a_Pagar>(this.attach_Entrada_Titulos_a_Pagars), new Action<Entrada_Titulos_a_Pagar>(this.detach_Entrada_Titulos_a_Pagars));
+		}
+    #endregion
+		
+		/// <summary>
+		/// The identity value is produced by the database and read back only after the insert, so
+		/// it stays 0 on a new, unsaved object.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Cod_Status_Titulo", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
+		public int Cod_Status_Titulo
+		{
+			get
+			{
+				return this._Cod_Status_Titulo;
+			}
+			set
+			{
+				// A change is raised only when the value really differs, so setting the same value
+				// again never marks the entity dirty.
+				if ((this._Cod_Status_Titulo != value))
+				{
+					this.SendPropertyChanging();
+					this._Cod_Status_Titulo = value;
+					this.SendPropertyChanged("Cod_Status_Titulo");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Descricao_Status_Titulo", DbType="VarChar(20)")]
+		public string Descricao_Status_Titulo
+		{
+			get
+			{
+				return this._Descricao_Status_Titulo;
+			}
+			set
+			{
+				if ((this._Descricao_Status_Titulo != value))
+				{
+					this.SendPropertyChanging();
+					this._Descricao_Status_Titulo = value;
+					this.SendPropertyChanged("Descricao_Status_Titulo");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Data_Login", DbType="DateTime")]
+		public System.Nullable<System.DateTime> Data_Login
+		{
+			get
+			{
+				return this._Data_Login;
+			}
+			set
+			{
+				// Nullable comparison counts null against a date as a change, and null against
+				// null as no change.
+				if ((this._Data_Login != value))
+				{
+					this.SendPropertyChanging();
+					this._Data_Login = value;
+					this.SendPropertyChanged("Data_Login");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Login_Name", DbType="VarChar(15)")]
+		public string Login_Name
+		{
+			get
+			{
+				return this._Login_Name;
+			}
+			set
+			{
+				if ((this._Login_Name != value))
+				{
+					this.SendPropertyChanging();
+					this._Login_Name = value;
+					this.SendPropertyChanged("Login_Name");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="Status_Titulo_Entrada_Titulos_a_Pagar", Storage="_Entrada_Titulos_a_Pagars", ThisKey="Cod_Status_Titulo", OtherKey="Cod_Status_Titulo")]
+		public EntitySet<Entrada_Titulos_a_Pagar> Entrada_Titulos_a_Pagars
+		{
+			get
+			{
+				return this._Entrada_Titulos_a_Pagars;
+			}
+			set
+			{
+				// Assign copies the given items into the existing tracked set and keeps the set
+				// itself, so the attach and detach callbacks still fire.
+				this._Entrada_Titulos_a_Pagars.Assign(value);
+			}
+		}
+		
+		public event PropertyChangingEventHandler PropertyChanging;
+		public event PropertyChangedEventHandler PropertyChanged;
+
+		protected virtual void SendPropertyChanging()
+		{
+			if ((this.PropertyChanging != null))
+			{
+				this.PropertyChanging(this, emptyChangingEventArgs);
+			}
+		}
+		
+		protected virtual void SendPropertyChanged(String propertyName)
+		{
+			if ((this.PropertyChanged != null))
+			{
+				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+			}
+		}
+		
+		private void attach_Entrada_Titulos_a_Pagars(Entrada_Titulos_a_Pagar entity)
+		{
+			// The status is marked as changing before the bill is relinked, so the change tracker
+			// records it as modified.
+			this.SendPropertyChanging();
+			entity.Status_Titulo = this;
+		}
+		
+		private void detach_Entrada_Titulos_a_Pagars(Entrada_Titulos_a_Pagar entity)
+		{
+			this.SendPropertyChanging();
+			// Setting the bill's status to null also clears the bill's key through its own setter.
+			entity.Status_Titulo = null;
+		}
+	}
+	
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.Tipos_Acesso")]
+	public class Tipos_Acesso : INotifyPropertyChanging, INotifyPropertyChanged
+	{
+		
+		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
+		
+		private int _Cod_acesso;
+		
+		private string _Descricao;
+		
+		private string _Nome_Login;
+		
+		private System.Nullable<System.DateTime> _Data_Login;
+		
+		private EntityRef<Usuario> _Usuario;
+		
+    #region Construtores
+		public Tipos_Acesso()
+		{
+			this._Usuario = default(EntityRef<Usuario>);
+		}
+    #endregion
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Cod_acesso", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
+		public int Cod_acesso
+		{
+			get
+			{
+				return this._Cod_acesso;
+			}
+			set
+			{
+				if ((this._Cod_acesso != value))
+				{
+					// Once the Usuario reference is loaded or assigned, the key is owned by that
+					// reference; changing it directly would leave the two disagreeing, so it
+					// throws instead.
+					if (this._Usuario.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
+					this.SendPropertyChanging();
+					this._Cod_acesso = value;
+					this.SendPropertyChanged("Cod_acesso");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Descricao", DbType="VarChar(25)")]
+		public string Descricao
+		{
+			get
+			{
+				return this._Descricao;
+			}
+			set
+			{
+				if ((this._Descricao != value))
+				{
+					this.SendPropertyChanging();
+					this._Descricao = value;
+					this.SendPropertyChanged("Descricao");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Nome_Login", DbType="VarChar(15)")]
+		public string Nome_Login
+		{
+			get
+			{
+				return this._Nome_Login;
+			}
+			set
+			{
+				if ((this._Nome_Login != value))
+				{
+					this.SendPropertyChanging();
+					this._Nome_Login = value;
+					this.SendPropertyChanged("Nome_Login");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Data_Login", DbType="DateTime")]
+		public System.Nullable<System.DateTime> Data_Login
+		{
+			get
+			{
+				return this._Data_Login;
+			}
+			set
+			{
+				if ((this._Data_Login != value))
+				{
+					this.SendPropertyChanging();
+					this._Data_Login = value;
+					this.SendPropertyChanged("Data_Login");
+				}
+			}
+		}
+		
+		/// <summary>
+		/// This makes the primary key of Tipos_Acesso also the foreign key to Usuario, so each user
+		/// has at most one access type, held in Usuario.Tipos_Acesso.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="Usuario_Tipos_Acesso", Storage="_Usuario", ThisKey="Cod_acesso", OtherKey="Cod_Usuario", IsForeignKey=true)]
+		public Usuario Usuario
+		{
+			get
+			{
+				return this._Usuario.Entity;
+			}
+			set
+			{
+				Usuario previousValue = this._Usuario.Entity;
+				// The check also runs when the reference was never loaded, so assigning null to an
+				// unloaded reference still marks it assigned and clears the key.
+				if (((previousValue != value) 
+							|| (this._Usuario.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						// The reference is cleared before the old user is told, so when that
+						// user's side calls back, this setter sees no previous value and the two
+						// do not keep calling each other.
+						this._Usuario.Entity = null;
+						previousValue.Tipos_Acesso = null;
+					}
+					this._Usuario.Entity = value;
+					if ((value != null))
+					{
+						value.Tipos_Acesso = this;
+						// The key is written to the field, bypassing Cod_acesso, whose setter
+						// would throw now that the reference is assigned. Example: a user with
+						// Cod_Usuario 7 leaves Cod_acesso at 7, and null leaves it at 0.
+						this._Cod_acesso = value.Cod_Usuario;
+					}
+					else
+					{
+						this._Cod_acesso = default(int);
+					}
+					this.SendPropertyChanged("Usuario");
+				}
+			}
+		}
+		
+		public event PropertyChangingEventHandler PropertyChanging;
+		
+		public event PropertyChangedEventHandler PropertyChanged;
+
+		protected virtual void SendPropertyChanging()
+		{
+			if ((this.PropertyChanging != null))
+			{
+				this.PropertyChanging(this, emptyChangingEventArgs);
+			}
+		}
+		
+		protected virtual void SendPropertyChanged(String propertyName)
+		{
+			if ((this.PropertyChanged != null))
+			{
+				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+			}
+		}
+	}
+	
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.Transferencias")]
+	public class Transferencia : INotifyPropertyChanging, INotifyPropertyChanged
+	{
+		
+		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
+		
+		private int _Cod_Transferencia;
+		
+		private string _Documento;
+		
+		private System.Nullable<System.DateTime> _Data;
+		
+		private string _Descricao_Operacao;
+		
+		private System.Nullable<double> _Valor_Movimento;
+		
+		private System.Nullable<int> _Conta_Origem_Banco;
+		
+		private string _Nome_Banco_Origem;
+		
+		private string _Numero_Conta_Origem;
+		
+		private System.Nullable<int> _Conta_Destino_Banco;
+		
+		private string _Nome_Banco_Destino;
+		
+		private string _Numero_Conta_Destino;
+		
+		private System.Nullable<System.DateTime> _Data_Login;
+		
+		private string _Login_Name;
+		
+		private EntityRef<Banco> _Banco;
+		
+		private EntityRef<Banco> _Banco1;
+		
+    #region Construtores
+		public Transferencia()
+		{
+			this._Banco = default(EntityRef<Banco>);
+			this._Banco1 = default(EntityRef<Banco>);
+		}
+    #endregion
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Cod_Transferencia", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
+		public int Cod_Transferencia
+		{
+			get
+			{
+				return this._Cod_Transferencia;
+			}
+			set
+			{
+				if ((this._Cod_Transferencia != value))
+				{
+					this.SendPropertyChanging();
+					this._Cod_Transferencia = value;
+					this.SendPropertyChanged("Cod_Transferencia");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Documento", DbType="VarChar(25)")]
+		public string Documento
+		{
+			get
+			{
+				return this._Documento;
+			}
+			set
+			{
+				if ((this._Documento != value))
+				{
+					this.SendPropertyChanging();
+					this._Documento = value;
+					this.SendPropertyChanged("Documento");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Data", DbType="DateTime")]
+		public System.Nullable<System.DateTime> Data
+		{
+			get
+			{
+				return this._Data;
+			}
+			set
+			{
+				if ((this._Data != value))
+				{
+					this.SendPropertyChanging();
+					this._Data = value;
+					this.SendPropertyChanged("Data");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Descricao_Operacao", DbType="VarChar(50)")]
+		public string Descricao_Operacao
+		{
+			get
+			{
+				return this._Descricao_Operacao;
+			}
+			set
+			{
+				if ((this._Descricao_Operacao != value))
+				{
+					this.SendPropertyChanging();
+					this._Descricao_Operacao = value;
+					this.SendPropertyChanged("Descricao_Operacao");
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Amounts are stored as Float, a binary floating point value, so decimal cents may not be
+		/// held exactly.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Valor_Movimento", DbType="Float")]
+		public System.Nullable<double> Valor_Movimento
+		{
+			get
+			{
+				return this._Valor_Movimento;
+			}
+			set
+			{
+				if ((this._Valor_Movimento != value))
+				{
+					this.SendPropertyChanging();
+					this._Valor_Movimento = value;
+					this.SendPropertyChanged("Valor_Movimento");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Conta_Origem_Banco", DbType="Int")]
+		public System.Nullable<int> Conta_Origem_Banco
+		{
+			get
+			{
+				return this._Conta_Origem_Banco;
+			}
+			set
+			{
+				if ((this._Conta_Origem_Banco != value))
+				{
+					// The origin key belongs to Banco1 once that reference is loaded or assigned;
+					// set Banco1 rather than this column, or this throws.
+					if (this._Banco1.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
+					this.SendPropertyChanging();
+					this._Conta_Origem_Banco = value;
+					this.SendPropertyChanged("Conta_Origem_Banco");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Nome_Banco_Origem", DbType="VarChar(50)")]
+		public string Nome_Banco_Origem
+		{
+			get
+			{
+				return this._Nome_Banco_Origem;
+			}
+			set
+			{
+				if ((this._Nome_Banco_Origem != value))
+				{
+					this.SendPropertyChanging();
+					this._Nome_Banco_Origem = value;
+					this.SendPropertyChanged("Nome_Banco_Origem");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Numero_Conta_Origem", DbType="VarChar(15)")]
+		public string Numero_Conta_Origem
+		{
+			get
+			{
+				return this._Numero_Conta_Origem;
+			}
+			set
+			{
+				if ((this._Numero_Conta_Origem != value))
+				{
+					this.SendPropertyChanging();
+					this._Numero_Conta_Origem = value;
+					this.SendPropertyChanged("Numero_Conta_Origem");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Conta_Destino_Banco", DbType="Int")]
+		public System.Nullable<int> Conta_Destino_Banco
+		{
+			get
+			{
+				return this._Conta_Destino_Banco;
+			}
+			set
+			{
+				if ((this._Conta_Destino_Banco != value))
+				{
+					// The destination key belongs to Banco, not Banco1, once that reference is
+					// loaded or assigned; set Banco rather than this column, or this throws.
+					if (this._Banco.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
+					this.SendPropertyChanging();
+					this._Conta_Destino_Banco = value;
+					this.SendPropertyChanged("Conta_Destino_Banco");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Nome_Banco_Destino", DbType="VarChar(50)")]
+		public string Nome_Banco_Destino
+		{
+			get
+			{
+				return this._Nome_Banco_Destino;
+			}
+			set
+			{
+				if ((this._Nome_Banco_Destino != value))
+				{
+					this.SendPropertyChanging();
+					this._Nome_Banco_Destino = value;
+					this.SendPropertyChanged("Nome_Banco_Destino");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Numero_Conta_Destino", DbType="VarChar(15)")]
+		public string Numero_Conta_Destino
+		{
+			get
+			{
+				return this._Numero_Conta_Destino;
+			}
+			set
+			{
+				if ((this._Numero_Conta_Destino != value))
+				{
+					this.SendPropertyChanging();
+					this._Numero_Conta_Destino = value;
+					this.SendPropertyChanged("Numero_Conta_Destino");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Data_Login", DbType="DateTime")]
+		public System.Nullable<System.DateTime> Data_Login
+		{
+			get
+			{
+				return this._Data_Login;
+			}
+			set
+			{
+				if ((this._Data_Login != value))
+				{
+					this.SendPropertyChanging();
+					this._Data_Login = value;
+					this.SendPropertyChanged("Data_Login");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Login_Name", DbType="VarChar(15)")]
+		public string Login_Name
+		{
+			get
+			{
+				return this._Login_Name;
+			}
+			set
+			{
+				if ((this._Login_Name != value))
+				{
+					this.SendPropertyChanging();
+					this._Login_Name = value;
+					this.SendPropertyChanged("Login_Name");
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Banco is the destination bank: it is keyed by Conta_Destino_Banco and pairs with the
+		/// bank's Transferencias set. Banco1 is the origin and uses Transferencias1, so the two
+		/// must not be swapped.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="Banco_Transferencia", Storage="_Banco", ThisKey="Conta_Destino_Banco", OtherKey="Cod_Banco", IsForeignKey=true)]
+		public Banco Banco
+		{
+			get
+			{
+				return this._Banco.Entity;
+			}
+			set
+			{
+				Banco previousValue = this._Banco.Entity;
+				if (((previousValue != value) 
+							|| (this._Banco.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						// The old bank's set is emptied after the reference is cleared, so the
+						// detach callback it runs finds nothing left to undo.
+						this._Banco.Entity = null;
+						previousValue.Transferencias.Remove(this);
+					}
+					this._Banco.Entity = value;
+					if ((value != null))
+					{
+						value.Transferencias.Add(this);
+						// The field is written directly because the Conta_Destino_Banco setter
+						// would throw with the reference assigned; clearing to null leaves the
+						// column null rather than 0.
+						this._Conta_Destino_Banco = value.Cod_Banco;
+					}
+					else
+					{
+						this._Conta_Destino_Banco = default(Nullable<int>);
+					}
+					this.SendPropertyChanged("Banco");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="Banco_Transferencia1", Storage="_Banco1", ThisKey="Conta_Origem_Banco", OtherKey="Cod_Banco", IsForeignKey=true)]
+		public Banco Banco1
+		{
+			get
+			{
+				return this._Banco1.Entity;
+			}
+			set
+			{
+				Banco previousValue = this._Banco1.Entity;
+				if (((previousValue != value) 
+							|| (this._Banco1.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						// Same order as Banco: clear the reference first, then remove this
+						// transfer from the old bank's Transferencias1.
+						this._Banco1.Entity = null;
+						previousValue.Transferencias1.Remove(this);
+					}
+					this._Banco1.Entity = value;
+					if ((value != null))
+					{
+						value.Transferencias1.Add(this);
+						// The origin key follows the bank's Cod_Banco; a null bank leaves
+						// Conta_Origem_Banco null.
+						this._Conta_Origem_Banco = value.Cod_Banco;
+					}
+					else
+					{
+						this._Conta_Origem_Banco = default(Nullable<int>);
+					}
+					this.SendPropertyChanged("Banco1");
+				}
+			}
+		}
+		
+		public event PropertyChangingEventHandler PropertyChanging;
+		
+		public event PropertyChangedEventHandler PropertyChanged;
+
+		protected virtual void SendPropertyChanging()
+		{
+			if ((this.PropertyChanging != null))
+			{
+				this.PropertyChanging(this, emptyChangingEventArgs);
+			}
+		}
+		
+		protected virtual void SendPropertyChanged(String propertyName)
+		{
+			if ((this.PropertyChanged != null))
+			{
+				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+			}
+		}
+	}
+}
+#pragma warning restore 1591
