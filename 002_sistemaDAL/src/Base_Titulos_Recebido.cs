@@ -54,8 +54,11 @@ namespace sistema.DAL
 		
 		private string _Login_Name;
 		
+		private EntityRef<Entrada_Titulos_a_Receber> _Entrada_Titulos_a_Receber;
+		
 		public Base_Titulos_Recebido()
 		{
+			this._Entrada_Titulos_a_Receber = default(EntityRef<Entrada_Titulos_a_Receber>);
 		}
 
 		/// <summary>
@@ -75,6 +78,10 @@ namespace sistema.DAL
 				// assignment never marks the row as modified.
 				if ((this._Cod_Base_Titulos_a_Recebidos != value))
 				{
+					if (this._Entrada_Titulos_a_Receber.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
 					this.SendPropertyChanging();
 					this._Cod_Base_Titulos_a_Recebidos = value;
 					this.SendPropertyChanged("Cod_Base_Titulos_a_Recebidos");
@@ -344,6 +351,40 @@ namespace sistema.DAL
 					this.SendPropertyChanging();
 					this._Login_Name = value;
 					this.SendPropertyChanged("Login_Name");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="Entrada_Titulos_a_Receber_Base_Titulos_Recebido", Storage="_Entrada_Titulos_a_Receber", ThisKey="Cod_Base_Titulos_a_Recebidos", OtherKey="Cod_Entrada_Titulos_a_Receber", IsForeignKey=true)]
+		public Entrada_Titulos_a_Receber Entrada_Titulos_a_Receber
+		{
+			get
+			{
+				return this._Entrada_Titulos_a_Receber.Entity;
+			}
+			set
+			{
+				Entrada_Titulos_a_Receber previousValue = this._Entrada_Titulos_a_Receber.Entity;
+				if (((previousValue != value) 
+							|| (this._Entrada_Titulos_a_Receber.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._Entrada_Titulos_a_Receber.Entity = null;
+						previousValue.Base_Titulos_Recebido = null;
+					}
+					this._Entrada_Titulos_a_Receber.Entity = value;
+					if ((value != null))
+					{
+						value.Base_Titulos_Recebido = this;
+						this._Cod_Base_Titulos_a_Recebidos = value.Cod_Entrada_Titulos_a_Receber;
+					}
+					else
+					{
+						this._Cod_Base_Titulos_a_Recebidos = default(int);
+					}
+					this.SendPropertyChanged("Entrada_Titulos_a_Receber");
 				}
 			}
 		}

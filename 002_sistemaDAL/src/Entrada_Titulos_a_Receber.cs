@@ -81,7 +81,7 @@ namespace sistema.DAL
     #endregion
 		
     /// <summary>
-    /// The three EntityRef fields start unloaded. Each association setter then treats its first
+    /// The EntityRef fields start unloaded. Each association setter then treats its first
     /// assignment as a change even when the value is null.
     /// </summary>
     public Entrada_Titulos_a_Receber()
@@ -89,6 +89,15 @@ namespace sistema.DAL
 			this._Tipos_Receita = default(EntityRef<Tipos_Receita>);
 			this._Status_Titulos_a_Receber = default(EntityRef<Status_Titulos_a_Receber>);
 			this._Status_Titulos_a_Receber1 = default(EntityRef<Status_Titulos_a_Receber>);
+			this._Base_Titulos_Recebido = default(EntityRef<Base_Titulos_Recebido>);
+			// The two callbacks keep each instalment's back-reference in step as it is added to or
+			// removed from this set.
+			this._Numero_Parcelas_a_Recebers = new EntitySet<Numero_Parcelas_a_Receber>(new Action<Numero_Parcelas_a_Receber>(this.attach_Numero_Parcelas_a_Recebers), new Action<Numero_Parcelas_a_Receber>(this.detach_Numero_Parcelas_a_Recebers));
+			this._Contas_Receita = default(EntityRef<Contas_Receita>);
+			this._Status_Titulo = default(EntityRef<Status_Titulo>);
+			this._Clientes_Contas_a_Receber = default(EntityRef<Clientes_Contas_a_Receber>);
+			// OnCreated runs after every association field is initialised, so a partial
+			// implementation can use them.
 			OnCreated();
 		}
 
@@ -138,6 +147,13 @@ namespace sistema.DAL
 			{
 				if ((this._Cod_Cliente != value))
 				{
+					// Once the client reference has been loaded or assigned, this key can no
+					// longer be set directly and the line below throws. To change the client,
+					// assign Clientes_Contas_a_Receber instead, which rewrites this key itself.
+					if (this._Clientes_Contas_a_Receber.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
 					this.OnCod_ClienteChanging(value);
 					this.SendPropertyChanging();
 					this._Cod_Cliente = value;
@@ -218,6 +234,12 @@ namespace sistema.DAL
 			{
 				if ((this._Cod_Receita != value))
 				{
+					// Same rule as Cod_Cliente: after Contas_Receita is loaded or assigned, change
+					// the revenue account through that property.
+					if (this._Contas_Receita.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
 					this.OnCod_ReceitaChanging(value);
 					this.SendPropertyChanging();
 					this._Cod_Receita = value;
@@ -302,6 +324,12 @@ namespace sistema.DAL
 			{
 				if ((this._Cod_Status_Titulo != value))
 				{
+					// Same rule: after Status_Titulo is loaded or assigned, change the status
+					// through that property.
+					if (this._Status_Titulo.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
 					this.OnCod_Status_TituloChanging(value);
 					this.SendPropertyChanging();
 					this._Cod_Status_Titulo = value;

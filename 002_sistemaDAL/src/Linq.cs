@@ -639,6 +639,8 @@ namespace sistema.DAL
 		
 		private EntitySet<Baixa_Titulos_a_Receber> _Baixa_Titulos_a_Recebers;
 		
+		private EntitySet<Entrada_Titulos_a_Receber> _Entrada_Titulos_a_Recebers;
+		
 		private EntityRef<Grupo> _Grupo;
 		
 		#region Extensibility Method Definitions
@@ -682,6 +684,7 @@ namespace sistema.DAL
 		public Clientes_Contas_a_Receber()
 		{
 			this._Baixa_Titulos_a_Recebers = new EntitySet<Baixa_Titulos_a_Receber>(new Action<Baixa_Titulos_a_Receber>(this.attach_Baixa_Titulos_a_Recebers), new Action<Baixa_Titulos_a_Receber>(this.detach_Baixa_Titulos_a_Recebers));
+			this._Entrada_Titulos_a_Recebers = new EntitySet<Entrada_Titulos_a_Receber>(new Action<Entrada_Titulos_a_Receber>(this.attach_Entrada_Titulos_a_Recebers), new Action<Entrada_Titulos_a_Receber>(this.detach_Entrada_Titulos_a_Recebers));
 			this._Grupo = default(EntityRef<Grupo>);
 			OnCreated();
 		}
@@ -1026,6 +1029,19 @@ namespace sistema.DAL
 			}
 		}
 		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="Clientes_Contas_a_Receber_Entrada_Titulos_a_Receber", Storage="_Entrada_Titulos_a_Recebers", ThisKey="Cod_Cliente_Contas_a_Receber", OtherKey="Cod_Cliente")]
+		public EntitySet<Entrada_Titulos_a_Receber> Entrada_Titulos_a_Recebers
+		{
+			get
+			{
+				return this._Entrada_Titulos_a_Recebers;
+			}
+			set
+			{
+				this._Entrada_Titulos_a_Recebers.Assign(value);
+			}
+		}
+		
 		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="Grupo_Clientes_Contas_a_Receber", Storage="_Grupo", ThisKey="Cod_Grupo", OtherKey="Cod_Grupo", IsForeignKey=true)]
 		public Grupo Grupo
 		{
@@ -1098,6 +1114,18 @@ namespace sistema.DAL
 			this.SendPropertyChanging();
 			// Removing an entry from the set clears its customer reference, so Cod_Cliente becomes
 			// null.
+			entity.Clientes_Contas_a_Receber = null;
+		}
+		
+		private void attach_Entrada_Titulos_a_Recebers(Entrada_Titulos_a_Receber entity)
+		{
+			this.SendPropertyChanging();
+			entity.Clientes_Contas_a_Receber = this;
+		}
+		
+		private void detach_Entrada_Titulos_a_Recebers(Entrada_Titulos_a_Receber entity)
+		{
+			this.SendPropertyChanging();
 			entity.Clientes_Contas_a_Receber = null;
 		}
 	}

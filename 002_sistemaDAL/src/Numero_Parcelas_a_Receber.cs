@@ -53,6 +53,7 @@ namespace sistema.DAL
 		public Numero_Parcelas_a_Receber()
 		{
 			this._Status_Titulos_a_Receber = default(EntityRef<Status_Titulos_a_Receber>);
+			this._Entrada_Titulos_a_Receber = default(EntityRef<Entrada_Titulos_a_Receber>);
 			OnCreated();
 		}
 
@@ -70,6 +71,10 @@ namespace sistema.DAL
 			{
 				if ((this._Cod_Entrada_Titulos_a_Receber != value))
 				{
+					if (this._Entrada_Titulos_a_Receber.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
 					this.OnCod_Entrada_Titulos_a_ReceberChanging(value);
 					this.SendPropertyChanging();
 					this._Cod_Entrada_Titulos_a_Receber = value;

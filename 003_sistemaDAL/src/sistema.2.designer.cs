@@ -56,8 +56,6 @@ namespace sistema.DAL
 		
 		private EntitySet<Entrada_Titulos_a_Pagar> _Entrada_Titulos_a_Pagars;
 		
-		private EntityRef<Status_Fornecedor> _Status_Fornecedor;
-		
     #region Extensibility Method Definitions
     partial void OnLoaded();
     partial void OnValidate(System.Data.Linq.ChangeAction action);
@@ -105,7 +103,7 @@ namespace sistema.DAL
 		public Fornecedor_Contas_a_Pagar()
 		{
 			this._Entrada_Titulos_a_Pagars = new EntitySet<Entrada_Titulos_a_Pagar>(new Action<Entrada_Titulos_a_Pagar>(this.attach_Entrada_Titulos_a_Pagars), new Action<Entrada_Titulos_a_Pagar>(this.detach_Entrada_Titulos_a_Pagars));
-			this._Status_Fornecedor = default(EntityRef<Status_Fornecedor>);
+			this._Status_Fornecedor_Cliente = default(EntityRef<Status_Fornecedor_Cliente>);
 			OnCreated();
 		}
 		
@@ -360,7 +358,7 @@ namespace sistema.DAL
 			{
 				if ((this._Cod_Status_Fornecedor != value))
 				{
-					if (this._Status_Fornecedor.HasLoadedOrAssignedValue)
+					if (this._Status_Fornecedor_Cliente.HasLoadedOrAssignedValue)
 					{
 						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
 					}
@@ -503,40 +501,6 @@ namespace sistema.DAL
 			set
 			{
 				this._Entrada_Titulos_a_Pagars.Assign(value);
-			}
-		}
-		
-		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="Status_Fornecedor_Fornecedor_Contas_a_Pagar", Storage="_Status_Fornecedor", ThisKey="Cod_Status_Fornecedor", OtherKey="Cod_Status_Fornecedor", IsForeignKey=true)]
-		public Status_Fornecedor Status_Fornecedor
-		{
-			get
-			{
-				return this._Status_Fornecedor.Entity;
-			}
-			set
-			{
-				Status_Fornecedor previousValue = this._Status_Fornecedor.Entity;
-				if (((previousValue != value) 
-							|| (this._Status_Fornecedor.HasLoadedOrAssignedValue == false)))
-				{
-					this.SendPropertyChanging();
-					if ((previousValue != null))
-					{
-						this._Status_Fornecedor.Entity = null;
-						previousValue.Fornecedor_Contas_a_Pagars.Remove(this);
-					}
-					this._Status_Fornecedor.Entity = value;
-					if ((value != null))
-					{
-						value.Fornecedor_Contas_a_Pagars.Add(this);
-						this._Cod_Status_Fornecedor = value.Cod_Status_Fornecedor;
-					}
-					else
-					{
-						this._Cod_Status_Fornecedor = default(Nullable<int>);
-					}
-					this.SendPropertyChanged("Status_Fornecedor");
-				}
 			}
 		}
 		
