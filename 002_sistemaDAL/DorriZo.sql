@@ -196,7 +196,7 @@ CREATE TABLE [Grupo] (
 );
 
 CREATE TABLE [Itens_Pgtos_Baixa_Titulos_a_Pagar] (
-	[Cod_Baixa_Titulos_a_Pagar] INTEGER PRIMARY KEY AUTOINCREMENT,
+	[Cod_Baixa_Titulos_a_Pagar] Int NOT NULL,
 	[Cod_Itens_Titulos_a_Pagar] Int NOT NULL,
 	[Cod_Fornecedor] Int,
 	[Documento] VarChar(20),
@@ -208,7 +208,8 @@ CREATE TABLE [Itens_Pgtos_Baixa_Titulos_a_Pagar] (
 	[Historico_Titulo] VarChar(50),
 	[Cod_Status_Titulo] Int,
 	[Numero_Parcela] Decimal(3,0),
-	[Data_Vencimento] DateTime
+	[Data_Vencimento] DateTime,
+	PRIMARY KEY ([Cod_Baixa_Titulos_a_Pagar], [Cod_Itens_Titulos_a_Pagar])
 );
 
 CREATE TABLE [Lancamentos] (
