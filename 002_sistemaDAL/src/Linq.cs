@@ -678,7 +678,7 @@ namespace sistema.DAL
 		#endregion
 		
 		/// <summary>
-		/// The set of entries starts empty and wired to the attach and detach callbacks. The group
+		/// The sets of entries start empty and wired to their attach and detach callbacks. The group
 		/// reference starts unassigned.
 		/// </summary>
 		public Clientes_Contas_a_Receber()
