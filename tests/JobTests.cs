@@ -153,18 +153,21 @@ public class JobTests
 	[Fact]
 	public void UserIsRecordedWithItsAccessType()
 	{
-		var acesso = new Tipos_Acesso { Descricao = "Gerente" };
 		var usuario = new Usuario { Nome_Usuario = "Ana", Login_Name = "ana" };
-		db.Tipos_Acessos.InsertOnSubmit(acesso);
 		db.Usuarios.InsertOnSubmit(usuario);
+		db.Tipos_Acessos.InsertOnSubmit(new Tipos_Acesso { Descricao = "Caixa" });
+		db.SubmitChanges();
+		var acesso = new Tipos_Acesso { Descricao = "Gerente" };
+		db.Tipos_Acessos.InsertOnSubmit(acesso);
 		db.SubmitChanges();
 		usuario.Codigo_Acesso = acesso.Cod_acesso;
 		db.SubmitChanges();
+		Assert.NotEqual(usuario.Cod_Usuario, acesso.Cod_acesso);
 
 		var leitura = new sistemaDataContext();
 		var lido = leitura.Usuarios.Single(u => u.Cod_Usuario == usuario.Cod_Usuario);
 		Assert.Equal("Ana", lido.Nome_Usuario);
-		Assert.Equal("Gerente", leitura.Tipos_Acessos.Single(a => a.Cod_acesso == lido.Codigo_Acesso).Descricao);
+		Assert.Equal("Gerente", lido.Tipos_Acesso.Descricao);
 	}
 
 	[Fact]

@@ -110,10 +110,10 @@ namespace sistema.DAL {
 		}
 		
 		/// <summary>
-		/// This makes the primary key of Tipos_Acesso also the foreign key to Usuario, so each user
+		/// This pairs the primary key of Tipos_Acesso with Usuario.Codigo_Acesso, so each user
 		/// has at most one access type, held in Usuario.Tipos_Acesso.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="Usuario_Tipos_Acesso", Storage="_Usuario", ThisKey="Cod_acesso", OtherKey="Cod_Usuario", IsForeignKey=true)]
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="Usuario_Tipos_Acesso", Storage="_Usuario", ThisKey="Cod_acesso", OtherKey="Codigo_Acesso", IsForeignKey=true)]
 		public Usuario Usuario
 		{
 			get
@@ -143,8 +143,8 @@ namespace sistema.DAL {
 						value.Tipos_Acesso = this;
 						// The key is written to the field, bypassing Cod_acesso, whose setter
 						// would throw now that the reference is assigned. Example: a user with
-						// Cod_Usuario 7 leaves Cod_acesso at 7, and null leaves it at 0.
-						this._Cod_acesso = value.Cod_Usuario;
+						// Codigo_Acesso 7 leaves Cod_acesso at 7, and null leaves it at 0.
+						this._Cod_acesso = value.Codigo_Acesso.GetValueOrDefault();
 					}
 					else
 					{

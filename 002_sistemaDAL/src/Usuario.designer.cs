@@ -164,7 +164,7 @@ namespace sistema.DAL
 			}
 		}
 		
-		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="Usuario_Tipos_Acesso", Storage="_Tipos_Acesso", ThisKey="Cod_Usuario", OtherKey="Cod_acesso", IsUnique=true, IsForeignKey=false)]
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="Usuario_Tipos_Acesso", Storage="_Tipos_Acesso", ThisKey="Codigo_Acesso", OtherKey="Cod_acesso", IsUnique=true, IsForeignKey=false)]
 		public Tipos_Acesso Tipos_Acesso
 		{
 			get
