@@ -4,7 +4,7 @@ using sistema.DAL;
 using Xunit;
 
 [Collection("DorriZo")]
-public class JobTests
+public class RecordTests
 {
 	private readonly sistemaDataContext db = DataContextFactory.DataContext;
 
