@@ -6,7 +6,6 @@ namespace sistema.DAL
 	using System.Linq.Expressions;
 	using System.ComponentModel;
 	using System;
-	using sistema.DAL.Properties;
 
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.Baixa_Titulos_a_Pagar_Pagamentos")]
 	public partial class Baixa_Titulos_a_Pagar_Pagamento : INotifyPropertyChanging, INotifyPropertyChanged

@@ -6,7 +6,6 @@ namespace sistema.DAL
 	using System.Linq.Expressions;
 	using System.ComponentModel;
 	using System;
-	using sistema.DAL.Properties;
 
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.Validade_Pagamentos")]
 	public partial class Validade_Pagamento : INotifyPropertyChanging, INotifyPropertyChanged
